@@ -7,7 +7,6 @@ using Celtic1.My.Resources;
 
 namespace Celtic1
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form1 : Form
 	{
 		internal virtual ToolStripMenuItem ZufallsknotenToolStripMenuItem

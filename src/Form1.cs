@@ -294,7 +294,7 @@ namespace Celtic1
 
         private void SaveFileDialog1_FileOk(object sender, CancelEventArgs e)
         {
-            Bitmap gesammt = new Bitmap(240, 240, System.Drawing.Imaging.PixelFormat.Format16bppRgb555);
+            Bitmap gesammt = new Bitmap(240, 240, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             var r = 0;
             int x, y, z, i, j;
             Color colpix;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace Celtic1
 {
     // Hilfe > Versionen-Info: the product name and the version of the assembly, and OK to close.
-    public partial class AboutBox1 : Form
+    public class AboutBox1 : Form
     {
         private Label LabelProductName;
         private Label LabelVersion;
@@ -35,7 +35,6 @@ namespace Celtic1
             LabelVersion.Location = new Point(12, 36);
             LabelVersion.Name = "LabelVersion";
             LabelVersion.Size = new Size(240, 17);
-            OKButton.DialogResult = DialogResult.Cancel;
             OKButton.Location = new Point(177, 64);
             OKButton.Name = "OKButton";
             OKButton.Size = new Size(75, 23);

@@ -573,7 +573,11 @@ namespace Celtic1
             must[23] = My.Resources.Resources.pos23;
             must[24] = My.Resources.Resources.pos24;
             must[25] = My.Resources.Resources.pos25;
-            must[26] = My.Resources.Resources.blank;
+            must[26] = My.Resources.Resources.pos26;
+            must[27] = My.Resources.Resources.pos27;
+            must[28] = My.Resources.Resources.pos28;
+            must[29] = My.Resources.Resources.pos29;
+            must[30] = My.Resources.Resources.blank;
             muster_wechs();
         }
     }

@@ -150,10 +150,11 @@ namespace Knotenzeichner.Tests
 
                 fenster.Stil1defaultToolStripMenuItem.PerformClick();
                 Assert.Equal("empty", Name(Muster(fenster, 0).Image));
-                for (int nummer = 1; nummer <= 25; nummer++)
+                for (int nummer = 1; nummer <= 29; nummer++)
                 {
                     Assert.Equal("pos" + nummer, Name(Muster(fenster, nummer).Image));
                 }
+                Assert.Equal("blank", Name(Muster(fenster, 30).Image));
             });
         }
 

@@ -489,6 +489,7 @@ namespace Celtic1
 		private void Vorschau_Click(object sender, EventArgs e)
 		{
 			this.aktualisieren();
+			this.erinnerung();
 		}
 
 		private void Kachel00_Click(object sender, EventArgs e)

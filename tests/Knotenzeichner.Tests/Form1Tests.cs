@@ -73,6 +73,7 @@ namespace Knotenzeichner.Tests
                 Klick(fenster.Vorschau);
 
                 Assert.Same(Muster(fenster, 7).Image, Kachel(fenster, 37).Image);
+                Assert.Equal(7, Nummern(fenster)[37]);
             });
         }
 

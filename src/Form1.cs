@@ -300,7 +300,7 @@ namespace Celtic1
             Color colpix;
             do
             {
-                if (savarr[r] < 28)
+                if (savarr[r] < 31)
                 {
                     z = savarr[r];
                     x = r / 10;

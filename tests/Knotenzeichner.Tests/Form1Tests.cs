@@ -205,8 +205,13 @@ namespace Knotenzeichner.Tests
             string pfad = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".bmp");
             MitFenster(fenster =>
             {
+                // the tiles get colours of their own, so that the bitmap tells which tile went where
+                using (Graphics stift = Graphics.FromImage(Muster(fenster, 28).Image)) stift.Clear(Color.Red);
+                using (Graphics stift = Graphics.FromImage(Muster(fenster, 30).Image)) stift.Clear(Color.Blue);
                 Klick(Muster(fenster, 28));
                 Klick(Kachel(fenster, 12));
+                Klick(Muster(fenster, 30));
+                Klick(Kachel(fenster, 13));
                 using (var zeitgeber = new System.Windows.Forms.Timer { Interval = 100 })
                 {
                     // types the path into the open dialog and saves
@@ -225,13 +230,14 @@ namespace Knotenzeichner.Tests
             using (var bild = new Bitmap(pfad))
             {
                 Assert.Equal(new Size(240, 240), bild.Size);
-                // cell 12 lands at x = 12 / 10 * 24, y = 12 % 10 * 24; its number 28 leaves it black, the rest are the white tiles
+                // cell r lands at x = r / 10 * 24, y = r % 10 * 24; cells 12 and 13 are drawn from tiles 28 and 30, the rest from the white empty tile
                 for (int x = 0; x < 240; x++)
                 {
                     for (int y = 0; y < 240; y++)
                     {
-                        bool zelle12 = x >= 24 && x < 48 && y >= 48 && y < 72;
-                        Assert.Equal((zelle12 ? Color.Black : Color.White).ToArgb(), bild.GetPixel(x, y).ToArgb());
+                        int zelle = x / 24 * 10 + y / 24;
+                        Color farbe = zelle == 12 ? Color.Red : zelle == 13 ? Color.Blue : Color.White;
+                        Assert.Equal(farbe.ToArgb(), bild.GetPixel(x, y).ToArgb());
                     }
                 }
             }

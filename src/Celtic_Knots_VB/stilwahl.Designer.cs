@@ -127,6 +127,9 @@ namespace Celtic1
 
             arrclean();
 
+            // Initialisiert die Zufallszahlenerzeugung einmal je Knoten
+            VBMath.Randomize();
+
             index = 0;
 
             do
@@ -403,9 +406,6 @@ namespace Celtic1
 
         private object Rand(int Maxnum)
         {
-            // Initialisiert die Zufallszahlenerzeugung
-            VBMath.Randomize();
-
             // Liefert z. B. bei Maxnum = 15 eine Zahl zwischen 1 und 15:
             double raw = Maxnum * VBMath.Rnd() + 1f;
             return Math.Truncate(raw);  // floor für positive Zahlen

@@ -317,6 +317,7 @@ namespace Celtic1
                 r += 1;
             } while (r <= 99);
             gesammt.Save(SaveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
+            gesammt.Dispose();
         }
 
         private void SpeichernToolStripMenuItem_Click(object sender, EventArgs e)

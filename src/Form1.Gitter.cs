@@ -94,13 +94,13 @@ namespace Celtic1
 			{
 				if (_Temp26 != null)
 				{
-					_Temp26.Click -= Temp26_Click_1;
+					_Temp26.Click -= Temp26_Click;
 				}
 
 				_Temp26 = value;
 				if (_Temp26 != null)
 				{
-					_Temp26.Click += Temp26_Click_1;
+					_Temp26.Click += Temp26_Click;
 				}
 			}
 		}
@@ -118,13 +118,13 @@ namespace Celtic1
 			{
 				if (_Temp27 != null)
 				{
-					_Temp27.Click -= Temp27_Click_1;
+					_Temp27.Click -= Temp27_Click;
 				}
 
 				_Temp27 = value;
 				if (_Temp27 != null)
 				{
-					_Temp27.Click += Temp27_Click_1;
+					_Temp27.Click += Temp27_Click;
 				}
 			}
 		}

@@ -213,14 +213,14 @@ namespace Celtic1
             Vorschau.BackgroundImage = kachres;
         }
 
-        private void Temp26_Click_1(object sender, EventArgs e)
+        private void Temp26_Click(object sender, EventArgs e)
         {
             aktmust = 26;
             kachres = must[26];
             Vorschau.BackgroundImage = kachres;
         }
 
-        private void Temp27_Click_1(object sender, EventArgs e)
+        private void Temp27_Click(object sender, EventArgs e)
         {
             aktmust = 27;
             kachres = must[27];

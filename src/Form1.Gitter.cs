@@ -180,8 +180,7 @@ namespace Celtic1
 
 		public void aktualisieren()
 		{
-			int num = this.aktuell;
-			switch (num)
+			switch (this.aktuell)
 			{
 				case 0:
 					this.Kachel00.Image = this.kachres;

@@ -117,10 +117,9 @@ namespace Celtic1
             // Bilder aus dem must-Array einfügen 
 
             int index;
-            bool flag;
             bool unten = false;
             bool oben = false;
-            int num2;
+            int summe;
             bool rechts = false;
             bool links = false;
             object wert;
@@ -138,17 +137,12 @@ namespace Celtic1
                 oben = false;
                 rechts = false;
                 links = false;
-                num2 = 0;
-                flag = (index % 10) == 0;
-                if (flag) unten = true;
-                flag = (index % 10) == 9;
-                if (flag) rechts = true;
-                flag = index < 10;
-                if (flag) oben = true;
-                flag = index > 89;
-                if (flag) links = true;
-                flag = index > 9;
-                if (flag) //ueberpruefung alle zellen;außer erste reihe auf verbindung nach oben, verbindungen nach oben in zahlen gespeichert;  wenn dies so ist, dann muss in der zeile dann in richtung nach oben gegangen werden                    
+                summe = 0;
+                if ((index % 10) == 0) unten = true;
+                if ((index % 10) == 9) rechts = true;
+                if (index < 10) oben = true;
+                if (index > 89) links = true;
+                if (index > 9) //ueberpruefung alle zellen;außer erste reihe auf verbindung nach oben, verbindungen nach oben in zahlen gespeichert;  wenn dies so ist, dann muss in der zeile dann in richtung nach oben gegangen werden                    
                 {
                     switch (checked(savarr[checked(index - 10)] - 3))
                     {
@@ -163,8 +157,7 @@ namespace Celtic1
                             break;
                     }
                 }
-                flag = index > 0;
-                if (flag) //ueberpruefung alle zellen, ausser erste spalte auf verbindung nach links, wenn verbindung, dann muss links von der aktuellen zeile nach rechts gelinkt werden              
+                if (index > 0) //ueberpruefung alle zellen, ausser erste spalte auf verbindung nach links, wenn verbindung, dann muss links von der aktuellen zeile nach rechts gelinkt werden              
                 {
                     switch (checked(savarr[checked(index - 1)] - 4))
                     {
@@ -179,39 +172,27 @@ namespace Celtic1
                             break;
                     }
                 }
-                flag = links;
-                if (flag) num2 = checked(num2 + 1); //einzelne zahlen werden korrespondierend zu den strecken addiert, es können für jeden wert 1, 2 , 4 oder 8 sein.
-                flag = rechts;
-                if (flag) num2 = checked(num2 + 2);
-                flag = oben;
-                if (flag) num2 = checked(num2 + 4);
-                flag = unten;
-                if (flag) num2 = checked(num2 + 8);
-                switch (num2)
+                if (links) summe = checked(summe + 1); //einzelne zahlen werden korrespondierend zu den strecken addiert, es können für jeden wert 1, 2 , 4 oder 8 sein.
+                if (rechts) summe = checked(summe + 2);
+                if (oben) summe = checked(summe + 4);
+                if (unten) summe = checked(summe + 8);
+                switch (summe)
                 {
                     case 0:
                         wert = Rand(4);
-                        flag = Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false);
-
-                        if (flag)
+                        if (Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false))
                             savarr[index] = 1;
                         else
                         {
-                            flag = Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false);
-
-                            if (flag)
+                            if (Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false))
                                 savarr[index] = 3;
                             else
                             {
-                                flag = Operators.ConditionalCompareObjectEqual(wert, 3, TextCompare: false);
-
-                                if (flag)
+                                if (Operators.ConditionalCompareObjectEqual(wert, 3, TextCompare: false))
                                     savarr[index] = 4;
                                 else
                                 {
-                                    flag = Operators.ConditionalCompareObjectEqual(wert, 4, TextCompare: false);
-
-                                    if (flag)
+                                    if (Operators.ConditionalCompareObjectEqual(wert, 4, TextCompare: false))
                                         savarr[index] = 9;
                                 }
                             }
@@ -220,26 +201,22 @@ namespace Celtic1
 
                     case 1:
                         wert = Rand(2);
-                        flag = Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false);
-                        if (flag)
+                        if (Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false))
                             savarr[index] = 3;
                         else
                         {
-                            flag = Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false);
-                            if (flag)
+                            if (Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false))
                                 savarr[index] = 9;
                         }
                         break;
 
                     case 2:
                         wert = Rand(2);
-                        flag = Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false);
-                        if (flag)
+                        if (Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false))
                             savarr[index] = 4;
                         else
                         {
-                            flag = Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false);
-                            if (flag)
+                            if (Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false))
                                 savarr[index] = 9;
                         }
                         break;
@@ -250,23 +227,19 @@ namespace Celtic1
 
                     case 4:
                         wert = Rand(4);
-                        flag = Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false);
-                        if (flag)
+                        if (Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false))
                             savarr[index] = 5;
                         else
                         {
-                            flag = Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false);
-                            if (flag)
+                            if (Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false))
                                 savarr[index] = 7;
                             else
                             {
-                                flag = Operators.ConditionalCompareObjectEqual(wert, 3, TextCompare: false);
-                                if (flag)
+                                if (Operators.ConditionalCompareObjectEqual(wert, 3, TextCompare: false))
                                     savarr[index] = 10;
                                 else
                                 {
-                                    flag = Operators.ConditionalCompareObjectEqual(wert, 4, TextCompare: false);
-                                    if (flag)
+                                    if (Operators.ConditionalCompareObjectEqual(wert, 4, TextCompare: false))
                                         savarr[index] = 14;
                                 }
                             }
@@ -275,26 +248,22 @@ namespace Celtic1
 
                     case 5:
                         wert = Rand(2);
-                        flag = Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false);
-                        if (flag)
+                        if (Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false))
                             savarr[index] = 7;
                         else
                         {
-                            flag = Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false);
-                            if (flag)
+                            if (Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false))
                                 savarr[index] = 14;
                         }
                         break;
 
                     case 6:
                         wert = Rand(2);
-                        flag = Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false);
-                        if (flag)
+                        if (Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false))
                             savarr[index] = 10;
                         else
                         {
-                            flag = Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false);
-                            if (flag)
+                            if (Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false))
                                 savarr[index] = 14;
                         }
                         break;
@@ -305,23 +274,19 @@ namespace Celtic1
 
                     case 8:
                         wert = Rand(4);
-                        flag = Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false);
-                        if (flag)
+                        if (Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false))
                             savarr[index] = 2;
                         else
                         {
-                            flag = Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false);
-                            if (flag)
+                            if (Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false))
                                 savarr[index] = 6;
                             else
                             {
-                                flag = Operators.ConditionalCompareObjectEqual(wert, 3, TextCompare: false);
-                                if (flag)
+                                if (Operators.ConditionalCompareObjectEqual(wert, 3, TextCompare: false))
                                     savarr[index] = 8;
                                 else
                                 {
-                                    flag = Operators.ConditionalCompareObjectEqual(wert, 4, TextCompare: false);
-                                    if (flag)
+                                    if (Operators.ConditionalCompareObjectEqual(wert, 4, TextCompare: false))
                                         savarr[index] = 13;
                                 }
                             }
@@ -330,26 +295,22 @@ namespace Celtic1
 
                     case 9:
                         wert = Rand(2);
-                        flag = Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false);
-                        if (flag)
+                        if (Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false))
                             savarr[index] = 8;
                         else
                         {
-                            flag = Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false);
-                            if (flag)
+                            if (Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false))
                                 savarr[index] = 13;
                         }
                         break;
 
                     case 10:
                         wert = Rand(2);
-                        flag = Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false);
-                        if (flag)
+                        if (Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false))
                             savarr[index] = 6;
                         else
                         {
-                            flag = Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false);
-                            if (flag)
+                            if (Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false))
                                 savarr[index] = 13;
                         }
                         break;
@@ -360,18 +321,15 @@ namespace Celtic1
 
                     case 12:
                         wert = Rand(3);
-                        flag = Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false);
-                        if (flag)
+                        if (Operators.ConditionalCompareObjectEqual(wert, 1, TextCompare: false))
                             savarr[index] = 11;
                         else
                         {
-                            flag = Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false);
-                            if (flag)
+                            if (Operators.ConditionalCompareObjectEqual(wert, 2, TextCompare: false))
                                 savarr[index] = 12;
                             else
                             {
-                                flag = Operators.ConditionalCompareObjectEqual(wert, 3, TextCompare: false);
-                                if (flag)
+                                if (Operators.ConditionalCompareObjectEqual(wert, 3, TextCompare: false))
                                     savarr[index] = 15;
                             }
                         }
@@ -407,8 +365,7 @@ namespace Celtic1
         private object Rand(int Maxnum)
         {
             // Liefert z. B. bei Maxnum = 15 eine Zahl zwischen 1 und 15:
-            double raw = Maxnum * VBMath.Rnd() + 1f;
-            return Math.Truncate(raw);  // floor für positive Zahlen
+            return Math.Truncate(Maxnum * VBMath.Rnd() + 1f);  // floor für positive Zahlen
         }
     }
 }

@@ -292,106 +292,106 @@ namespace Celtic1 {
       ((global::System.ComponentModel.ISupportInitialize)this.Temp1).BeginInit();
       this.SuspendLayout();
       this.Panel1.BackColor = global::System.Drawing.SystemColors.Window;
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel99);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel95);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel96);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel97);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel67);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel68);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel69);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel75);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel76);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel77);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel78);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel79);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel85);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel86);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel87);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel88);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel89);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel98);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel58);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel59);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel65);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel57);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel66);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel56);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel55);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel94);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel90);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel91);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel92);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel62);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel63);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel64);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel70);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel71);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel72);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel73);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel74);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel80);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel81);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel82);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel83);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel84);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel93);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel53);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel54);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel60);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel52);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel61);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel51);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel50);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel49);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel45);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel46);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel47);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel17);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel18);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel19);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel25);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel26);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel27);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel28);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel29);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel35);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel36);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel37);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel38);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel39);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel48);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel08);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel09);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel15);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel07);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel16);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel06);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel05);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel44);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel40);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel41);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel42);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel12);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel13);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel14);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel20);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel21);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel22);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel23);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel24);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel30);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel31);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel32);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel33);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel34);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel43);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel03);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel04);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel10);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel02);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel11);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel01);
-      this.Panel1.Controls.Add((global::System.Windows.Forms.Control)this.Kachel00);
+      this.Panel1.Controls.Add(this.Kachel99);
+      this.Panel1.Controls.Add(this.Kachel95);
+      this.Panel1.Controls.Add(this.Kachel96);
+      this.Panel1.Controls.Add(this.Kachel97);
+      this.Panel1.Controls.Add(this.Kachel67);
+      this.Panel1.Controls.Add(this.Kachel68);
+      this.Panel1.Controls.Add(this.Kachel69);
+      this.Panel1.Controls.Add(this.Kachel75);
+      this.Panel1.Controls.Add(this.Kachel76);
+      this.Panel1.Controls.Add(this.Kachel77);
+      this.Panel1.Controls.Add(this.Kachel78);
+      this.Panel1.Controls.Add(this.Kachel79);
+      this.Panel1.Controls.Add(this.Kachel85);
+      this.Panel1.Controls.Add(this.Kachel86);
+      this.Panel1.Controls.Add(this.Kachel87);
+      this.Panel1.Controls.Add(this.Kachel88);
+      this.Panel1.Controls.Add(this.Kachel89);
+      this.Panel1.Controls.Add(this.Kachel98);
+      this.Panel1.Controls.Add(this.Kachel58);
+      this.Panel1.Controls.Add(this.Kachel59);
+      this.Panel1.Controls.Add(this.Kachel65);
+      this.Panel1.Controls.Add(this.Kachel57);
+      this.Panel1.Controls.Add(this.Kachel66);
+      this.Panel1.Controls.Add(this.Kachel56);
+      this.Panel1.Controls.Add(this.Kachel55);
+      this.Panel1.Controls.Add(this.Kachel94);
+      this.Panel1.Controls.Add(this.Kachel90);
+      this.Panel1.Controls.Add(this.Kachel91);
+      this.Panel1.Controls.Add(this.Kachel92);
+      this.Panel1.Controls.Add(this.Kachel62);
+      this.Panel1.Controls.Add(this.Kachel63);
+      this.Panel1.Controls.Add(this.Kachel64);
+      this.Panel1.Controls.Add(this.Kachel70);
+      this.Panel1.Controls.Add(this.Kachel71);
+      this.Panel1.Controls.Add(this.Kachel72);
+      this.Panel1.Controls.Add(this.Kachel73);
+      this.Panel1.Controls.Add(this.Kachel74);
+      this.Panel1.Controls.Add(this.Kachel80);
+      this.Panel1.Controls.Add(this.Kachel81);
+      this.Panel1.Controls.Add(this.Kachel82);
+      this.Panel1.Controls.Add(this.Kachel83);
+      this.Panel1.Controls.Add(this.Kachel84);
+      this.Panel1.Controls.Add(this.Kachel93);
+      this.Panel1.Controls.Add(this.Kachel53);
+      this.Panel1.Controls.Add(this.Kachel54);
+      this.Panel1.Controls.Add(this.Kachel60);
+      this.Panel1.Controls.Add(this.Kachel52);
+      this.Panel1.Controls.Add(this.Kachel61);
+      this.Panel1.Controls.Add(this.Kachel51);
+      this.Panel1.Controls.Add(this.Kachel50);
+      this.Panel1.Controls.Add(this.Kachel49);
+      this.Panel1.Controls.Add(this.Kachel45);
+      this.Panel1.Controls.Add(this.Kachel46);
+      this.Panel1.Controls.Add(this.Kachel47);
+      this.Panel1.Controls.Add(this.Kachel17);
+      this.Panel1.Controls.Add(this.Kachel18);
+      this.Panel1.Controls.Add(this.Kachel19);
+      this.Panel1.Controls.Add(this.Kachel25);
+      this.Panel1.Controls.Add(this.Kachel26);
+      this.Panel1.Controls.Add(this.Kachel27);
+      this.Panel1.Controls.Add(this.Kachel28);
+      this.Panel1.Controls.Add(this.Kachel29);
+      this.Panel1.Controls.Add(this.Kachel35);
+      this.Panel1.Controls.Add(this.Kachel36);
+      this.Panel1.Controls.Add(this.Kachel37);
+      this.Panel1.Controls.Add(this.Kachel38);
+      this.Panel1.Controls.Add(this.Kachel39);
+      this.Panel1.Controls.Add(this.Kachel48);
+      this.Panel1.Controls.Add(this.Kachel08);
+      this.Panel1.Controls.Add(this.Kachel09);
+      this.Panel1.Controls.Add(this.Kachel15);
+      this.Panel1.Controls.Add(this.Kachel07);
+      this.Panel1.Controls.Add(this.Kachel16);
+      this.Panel1.Controls.Add(this.Kachel06);
+      this.Panel1.Controls.Add(this.Kachel05);
+      this.Panel1.Controls.Add(this.Kachel44);
+      this.Panel1.Controls.Add(this.Kachel40);
+      this.Panel1.Controls.Add(this.Kachel41);
+      this.Panel1.Controls.Add(this.Kachel42);
+      this.Panel1.Controls.Add(this.Kachel12);
+      this.Panel1.Controls.Add(this.Kachel13);
+      this.Panel1.Controls.Add(this.Kachel14);
+      this.Panel1.Controls.Add(this.Kachel20);
+      this.Panel1.Controls.Add(this.Kachel21);
+      this.Panel1.Controls.Add(this.Kachel22);
+      this.Panel1.Controls.Add(this.Kachel23);
+      this.Panel1.Controls.Add(this.Kachel24);
+      this.Panel1.Controls.Add(this.Kachel30);
+      this.Panel1.Controls.Add(this.Kachel31);
+      this.Panel1.Controls.Add(this.Kachel32);
+      this.Panel1.Controls.Add(this.Kachel33);
+      this.Panel1.Controls.Add(this.Kachel34);
+      this.Panel1.Controls.Add(this.Kachel43);
+      this.Panel1.Controls.Add(this.Kachel03);
+      this.Panel1.Controls.Add(this.Kachel04);
+      this.Panel1.Controls.Add(this.Kachel10);
+      this.Panel1.Controls.Add(this.Kachel02);
+      this.Panel1.Controls.Add(this.Kachel11);
+      this.Panel1.Controls.Add(this.Kachel01);
+      this.Panel1.Controls.Add(this.Kachel00);
       this.Panel1.Location = new global::System.Drawing.Point(257, 48);
       this.Panel1.Name = "Panel1";
       this.Panel1.Size = new global::System.Drawing.Size(240, 240);
@@ -1109,9 +1109,9 @@ namespace Celtic1 {
       this.Label4.TabIndex = 33;
       this.Label4.Text = "Vorschau:";
       this.MenuStrip1.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[3] {
-        (global::System.Windows.Forms.ToolStripItem)this.DateiToolStripMenuItem,
-        (global::System.Windows.Forms.ToolStripItem)this.AnsichtToolStripMenuItem,
-        (global::System.Windows.Forms.ToolStripItem)this.HilfeToolStripMenuItem
+        this.DateiToolStripMenuItem,
+        this.AnsichtToolStripMenuItem,
+        this.HilfeToolStripMenuItem
       });
       this.MenuStrip1.Location = new global::System.Drawing.Point(0, 0);
       this.MenuStrip1.Name = "MenuStrip1";
@@ -1119,9 +1119,9 @@ namespace Celtic1 {
       this.MenuStrip1.TabIndex = 40;
       this.MenuStrip1.Text = "MenuStrip1";
       this.DateiToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[3] {
-        (global::System.Windows.Forms.ToolStripItem)this.NeuToolStripMenuItem,
-        (global::System.Windows.Forms.ToolStripItem)this.SpeichernToolStripMenuItem,
-        (global::System.Windows.Forms.ToolStripItem)this.BeendenToolStripMenuItem
+        this.NeuToolStripMenuItem,
+        this.SpeichernToolStripMenuItem,
+        this.BeendenToolStripMenuItem
       });
       this.DateiToolStripMenuItem.Name = "DateiToolStripMenuItem";
       this.DateiToolStripMenuItem.Size = new global::System.Drawing.Size(44, 20);
@@ -1133,8 +1133,8 @@ namespace Celtic1 {
       this.BeendenToolStripMenuItem.Size = new global::System.Drawing.Size(172, 22);
       this.BeendenToolStripMenuItem.Text = "Beenden";
       this.NeuToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[2] {
-        (global::System.Windows.Forms.ToolStripItem)this.LeerToolStripMenuItem,
-        (global::System.Windows.Forms.ToolStripItem)this.ZufallsknotenToolStripMenuItem
+        this.LeerToolStripMenuItem,
+        this.ZufallsknotenToolStripMenuItem
       });
       this.NeuToolStripMenuItem.Name = "NeuToolStripMenuItem";
       this.NeuToolStripMenuItem.Size = new global::System.Drawing.Size(172, 22);
@@ -1146,10 +1146,10 @@ namespace Celtic1 {
       this.ZufallsknotenToolStripMenuItem.Size = new global::System.Drawing.Size(149, 22);
       this.ZufallsknotenToolStripMenuItem.Text = "Zufallsknoten";
       this.AnsichtToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[4] {
-        (global::System.Windows.Forms.ToolStripItem)this.GitternetzAnzeigenToolStripMenuItem,
-        (global::System.Windows.Forms.ToolStripItem)this.ToolStripSeparator1,
-        (global::System.Windows.Forms.ToolStripItem)this.StilWählenToolStripMenuItem,
-        (global::System.Windows.Forms.ToolStripItem)this.StilAnwendenToolStripMenuItem
+        this.GitternetzAnzeigenToolStripMenuItem,
+        this.ToolStripSeparator1,
+        this.StilWählenToolStripMenuItem,
+        this.StilAnwendenToolStripMenuItem
       });
       this.AnsichtToolStripMenuItem.Name = "AnsichtToolStripMenuItem";
       this.AnsichtToolStripMenuItem.Size = new global::System.Drawing.Size(54, 20);
@@ -1161,9 +1161,9 @@ namespace Celtic1 {
       this.ToolStripSeparator1.Name = "ToolStripSeparator1";
       this.ToolStripSeparator1.Size = new global::System.Drawing.Size(176, 6);
       this.StilWählenToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[3] {
-        (global::System.Windows.Forms.ToolStripItem)this.Stil1defaultToolStripMenuItem,
-        (global::System.Windows.Forms.ToolStripItem)this.Stil2ToolStripMenuItem,
-        (global::System.Windows.Forms.ToolStripItem)this.Stil3ToolStripMenuItem
+        this.Stil1defaultToolStripMenuItem,
+        this.Stil2ToolStripMenuItem,
+        this.Stil3ToolStripMenuItem
       });
       this.StilWählenToolStripMenuItem.Name = "StilWählenToolStripMenuItem";
       this.StilWählenToolStripMenuItem.Size = new global::System.Drawing.Size(179, 22);
@@ -1181,7 +1181,7 @@ namespace Celtic1 {
       this.StilAnwendenToolStripMenuItem.Size = new global::System.Drawing.Size(179, 22);
       this.StilAnwendenToolStripMenuItem.Text = "Stil anwenden";
       this.HilfeToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[1] {
-        (global::System.Windows.Forms.ToolStripItem)this.VersionenInfoToolStripMenuItem
+        this.VersionenInfoToolStripMenuItem
       });
       this.HilfeToolStripMenuItem.Name = "HilfeToolStripMenuItem";
       this.HilfeToolStripMenuItem.Size = new global::System.Drawing.Size(40, 20);
@@ -1191,45 +1191,45 @@ namespace Celtic1 {
       this.VersionenInfoToolStripMenuItem.Text = "Versionen-Info";
       this.SaveFileDialog1.FileName = "c:\\knoten.bmp";
       this.SaveFileDialog1.InitialDirectory = "c:\\";
-      this.SaveFileDialog1.Tag = (object)".bmp";
+      this.SaveFileDialog1.Tag = ".bmp";
       this.SaveFileDialog1.Title = "Bild exportieren als Bitmpap";
       this.Temp29.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-      this.Temp29.Image = (global::System.Drawing.Image)Celtic1.My.Resources.Resources.pos29;
+      this.Temp29.Image = Celtic1.My.Resources.Resources.pos29;
       this.Temp29.Location = new global::System.Drawing.Point(105, 234);
       this.Temp29.Name = "Temp29";
       this.Temp29.Size = new global::System.Drawing.Size(24, 24);
       this.Temp29.TabIndex = 44;
       this.Temp29.TabStop = false;
       this.Temp28.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-      this.Temp28.Image = (global::System.Drawing.Image)Celtic1.My.Resources.Resources.pos28;
+      this.Temp28.Image = Celtic1.My.Resources.Resources.pos28;
       this.Temp28.Location = new global::System.Drawing.Point(75, 234);
       this.Temp28.Name = "Temp28";
       this.Temp28.Size = new global::System.Drawing.Size(24, 24);
       this.Temp28.TabIndex = 43;
       this.Temp28.TabStop = false;
       this.Temp26.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-      this.Temp26.Image = (global::System.Drawing.Image)Celtic1.My.Resources.Resources.pos26;
+      this.Temp26.Image = Celtic1.My.Resources.Resources.pos26;
       this.Temp26.Location = new global::System.Drawing.Point(15, 234);
       this.Temp26.Name = "Temp26";
       this.Temp26.Size = new global::System.Drawing.Size(24, 24);
       this.Temp26.TabIndex = 42;
       this.Temp26.TabStop = false;
       this.Temp27.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-      this.Temp27.Image = (global::System.Drawing.Image)Celtic1.My.Resources.Resources.pos27;
+      this.Temp27.Image = Celtic1.My.Resources.Resources.pos27;
       this.Temp27.Location = new global::System.Drawing.Point(45, 234);
       this.Temp27.Name = "Temp27";
       this.Temp27.Size = new global::System.Drawing.Size(24, 24);
       this.Temp27.TabIndex = 41;
       this.Temp27.TabStop = false;
       this.Temp0.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-      this.Temp0.Image = (global::System.Drawing.Image)Celtic1.My.Resources.Resources.empty;
+      this.Temp0.Image = Celtic1.My.Resources.Resources.empty;
       this.Temp0.Location = new global::System.Drawing.Point(105, 264);
       this.Temp0.Name = "Temp0";
       this.Temp0.Size = new global::System.Drawing.Size(24, 24);
       this.Temp0.TabIndex = 38;
       this.Temp0.TabStop = false;
       this.Temp30.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-      this.Temp30.Image = (global::System.Drawing.Image)Celtic1.My.Resources.Resources.blank;
+      this.Temp30.Image = Celtic1.My.Resources.Resources.blank;
       this.Temp30.Location = new global::System.Drawing.Point(75, 264);
       this.Temp30.Name = "Temp30";
       this.Temp30.Size = new global::System.Drawing.Size(24, 24);
@@ -1419,42 +1419,42 @@ namespace Celtic1 {
       this.AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 13f);
       this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
       this.ClientSize = new global::System.Drawing.Size(513, 298);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp29);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp28);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp26);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp27);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp0);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp30);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Label4);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Label3);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp25);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp18);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp19);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp20);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp21);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp22);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp23);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp24);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Vorschau);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp15);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp16);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp17);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp11);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp12);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp13);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp14);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp2);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp3);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp4);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp5);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp6);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp7);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp8);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp9);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp10);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Temp1);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.Panel1);
-      this.Controls.Add((global::System.Windows.Forms.Control)this.MenuStrip1);
+      this.Controls.Add(this.Temp29);
+      this.Controls.Add(this.Temp28);
+      this.Controls.Add(this.Temp26);
+      this.Controls.Add(this.Temp27);
+      this.Controls.Add(this.Temp0);
+      this.Controls.Add(this.Temp30);
+      this.Controls.Add(this.Label4);
+      this.Controls.Add(this.Label3);
+      this.Controls.Add(this.Temp25);
+      this.Controls.Add(this.Temp18);
+      this.Controls.Add(this.Temp19);
+      this.Controls.Add(this.Temp20);
+      this.Controls.Add(this.Temp21);
+      this.Controls.Add(this.Temp22);
+      this.Controls.Add(this.Temp23);
+      this.Controls.Add(this.Temp24);
+      this.Controls.Add(this.Vorschau);
+      this.Controls.Add(this.Temp15);
+      this.Controls.Add(this.Temp16);
+      this.Controls.Add(this.Temp17);
+      this.Controls.Add(this.Temp11);
+      this.Controls.Add(this.Temp12);
+      this.Controls.Add(this.Temp13);
+      this.Controls.Add(this.Temp14);
+      this.Controls.Add(this.Temp2);
+      this.Controls.Add(this.Temp3);
+      this.Controls.Add(this.Temp4);
+      this.Controls.Add(this.Temp5);
+      this.Controls.Add(this.Temp6);
+      this.Controls.Add(this.Temp7);
+      this.Controls.Add(this.Temp8);
+      this.Controls.Add(this.Temp9);
+      this.Controls.Add(this.Temp10);
+      this.Controls.Add(this.Temp1);
+      this.Controls.Add(this.Panel1);
+      this.Controls.Add(this.MenuStrip1);
       this.MainMenuStrip = this.MenuStrip1;
       this.Name = "Form1";
       this.Text = "Knotenzeichner 1.1";

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Celtic1.My.Resources;
@@ -17,12 +16,9 @@ namespace Celtic1
         private Bitmap[] must = new Bitmap[31];
         private int[] savarr = new int[100];
 
-        private static List<WeakReference> __ENCList = new List<WeakReference> { };
-
         public Form1()
         {
             Load += new EventHandler(Form1_Load);
-            __ENCList.Add(new WeakReference(this));
             {
                 // This call is required by the Windows Form Designer.
                 InitializeComponent();

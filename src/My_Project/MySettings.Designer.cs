@@ -27,21 +27,13 @@ namespace Celtic1.My
             {
                 if (addedHandler == false)
                 {
-                    object obj;
-                    obj = addedHandlerLockObject;
-                    Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    global::System.Threading.Monitor.Enter(obj);
-                    try
+                    lock (addedHandlerLockObject)
                     {
                         if (addedHandler == false)
                         {
                             MyProject.Application.Shutdown += new global::Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        global::System.Threading.Monitor.Exit(obj);
                     }
                 }
                 return defaultInstance;

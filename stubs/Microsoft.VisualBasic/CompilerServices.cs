@@ -23,16 +23,4 @@ namespace Microsoft.VisualBasic.CompilerServices
             return Convert.ToDouble(Left) == Convert.ToDouble(Right);
         }
     }
-
-    public static class ObjectFlowControl
-    {
-        // SyncLock on a value type would lock a fresh box each time, so it is refused.
-        public static void CheckForSyncLockOnValueType(object Expression)
-        {
-            if (Expression != null && Expression.GetType().IsValueType)
-            {
-                throw new ArgumentException("SyncLock needs an object of a reference type, not " + Expression.GetType().Name + ".");
-            }
-        }
-    }
 }
